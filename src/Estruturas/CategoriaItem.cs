@@ -29,7 +29,7 @@ namespace Dominio.Estruturas
         /// <summary>
         /// May be null unless filled; check before enumerating.
         /// </summary>
-        public List<CategoriaProduto> Itens { get; set; }
+        public List<EstruturaProduto> Itens { get; set; }
         /// <summary>
         /// Total number of pages for Itens.
         /// </summary>
